@@ -1,0 +1,14 @@
+// Does the engine's part: starts CallAds, shows the toasts given, then leaves two scenes.
+using UnityEngine;
+
+CallAds ads = new CallAds();
+ads.callAirPushOnDisable = true;
+ads.SendMessage("Start");
+foreach (string arg in args) {
+	ads.showToast(arg);
+}
+Application.loadedLevelName = "Football_Match 2";
+ads.SendMessage("OnDisable");
+Application.loadedLevelName = "Menu";
+ads.SendMessage("OnDisable");
+ads.showWall();

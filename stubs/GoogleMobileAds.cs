@@ -1,0 +1,32 @@
+// Stand-in for Google Mobile Ads with no ad network: ads load at once and print when shown.
+using System;
+
+namespace GoogleMobileAds.Api {
+
+	public class AdRequest {
+		public class Builder {
+			public AdRequest Build(){
+				return new AdRequest();
+			}
+		}
+	}
+
+	public class InterstitialAd {
+		bool loaded;
+		public InterstitialAd(string adUnitId){
+		}
+		public void LoadAd(AdRequest request){
+			loaded = true;
+		}
+		public bool IsLoaded(){
+			return loaded;
+		}
+		public void Show(){
+			Console.WriteLine("Interstitial shown");
+			loaded = false;
+		}
+	}
+
+	public class BannerView {
+	}
+}
