@@ -75,6 +75,7 @@ public class CallAds : MonoBehaviour {
 				toastExample.Call ("setContext",activityContext);
 				
 				activityContext.Call("runOnUiThread", new AndroidJavaRunnable(()=>{
+					toastExample.Call("showMessage", str);
 				}));
 
 			}
