@@ -1,4 +1,4 @@
-// Does the engine's part: starts CallAds, shows the toasts given, then leaves two scenes.
+// Does the engine's part: starts CallAds, then calls each of its jobs.
 using UnityEngine;
 
 CallAds ads = new CallAds();
@@ -7,6 +7,7 @@ ads.SendMessage("Start");
 foreach (string arg in args) {
 	ads.showToast(arg);
 }
+ads.hideBannerView();
 Application.loadedLevelName = "Football_Match 2";
 ads.SendMessage("OnDisable");
 Application.loadedLevelName = "Menu";

@@ -43,8 +43,13 @@ public class CallAds : MonoBehaviour {
 			// Load the interstitial with the request.
 			interstitial.LoadAd(request2);		
     }
+		if (bannerView == null) {
+			bannerView = new BannerView("YOUR_AD_UNIT_ID", AdSize.Banner, AdPosition.Bottom);
+			bannerView.LoadAd(new AdRequest.Builder().Build());
+		}
 	}
 	public void hideBannerView(){
+		bannerView.Hide();
 	}
 
 	public void showWall(){

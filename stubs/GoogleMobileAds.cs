@@ -3,6 +3,9 @@ using System;
 
 namespace GoogleMobileAds.Api {
 
+	public enum AdSize { Banner }
+	public enum AdPosition { Bottom }
+
 	public class AdRequest {
 		public class Builder {
 			public AdRequest Build(){
@@ -28,5 +31,8 @@ namespace GoogleMobileAds.Api {
 	}
 
 	public class BannerView {
+		public BannerView(string adUnitId, AdSize adSize, AdPosition position){}
+		public void LoadAd(AdRequest request){ Console.WriteLine("Banner shown"); }
+		public void Hide(){ Console.WriteLine("Banner hidden"); }
 	}
 }
