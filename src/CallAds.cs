@@ -38,10 +38,10 @@ public class CallAds : MonoBehaviour {
 			// Create an interstitial.
 			interstitial = new InterstitialAd(adUnitId);
 			// Create an empty ad request.
-			AdRequest request2 = new AdRequest.Builder().Build();
+			AdRequest request = new AdRequest.Builder().Build();
 			
 			// Load the interstitial with the request.
-			interstitial.LoadAd(request2);		
+			interstitial.LoadAd(request);		
     }
 		if (bannerView == null) {
 			bannerView = new BannerView("YOUR_AD_UNIT_ID", AdSize.Banner, AdPosition.Bottom);
