@@ -72,11 +72,11 @@ public class CallAds : MonoBehaviour {
 
 	public void showToast(string str){
 		
-		using(AndroidJavaClass actClass = new AndroidJavaClass("com.zalretro.futsalfootball.mytoast"))
+		using(AndroidJavaClass toastClass = new AndroidJavaClass("com.zalretro.futsalfootball.mytoast"))
 		{
-			if (actClass != null)
+			if (toastClass != null)
 			{
-				toastExample=actClass.CallStatic<AndroidJavaObject>("instance");
+				toastExample=toastClass.CallStatic<AndroidJavaObject>("instance");
 				toastExample.Call ("setContext",activityContext);
 				
 				activityContext.Call("runOnUiThread", new AndroidJavaRunnable(()=>{
